@@ -20,9 +20,8 @@ public class MainMenu : MonoBehaviour {
 		// timeScale carries across scene loads, so it is set back to 1 here in case the previous
 		// scene changed it.
 		Time.timeScale = 1;
-		// Mute starts true while audio is unpaused, so the first Sound() tap takes the unpause
-		// branch.
-		Mute = true;
+		// Mute starts false with audio unpaused, so the first Sound() tap mutes.
+		Mute = false;
 		AudioListener.pause = false;
 	}
 
