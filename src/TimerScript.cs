@@ -58,7 +58,7 @@ public class TimerScript : MonoBehaviour
 			startTime = 75;
 		}/*can set random if needed*/
 
-		if (Application.loadedLevelName == "Level9") {
+		if (Application.loadedLevelName == "Level09") {
 			startTime = 70;
 		}/*can set random if needed*/
 
