@@ -6,7 +6,7 @@ using UnityEngine.Advertisements;
 public class DrivingLevelComplete : MonoBehaviour
 { 
     /// <summary>
-    /// Static, so the flag outlives a scene load; the menu and restart handlers clear it by hand.
+    /// Static, so the flag outlives a scene load; the next, menu and restart handlers clear it by hand.
     /// </summary>
     public static bool missionComplete = false; 
     private InterstitialAd interstitial;
@@ -100,6 +100,8 @@ public class DrivingLevelComplete : MonoBehaviour
         int i = SceneManager.GetActiveScene ().buildIndex; 
         SceneManager.LoadScene (i + 1); 
         Time.timeScale = 1;
+        LevelComplete.missionComplete = false; 
+        missionComplete = false; 
 
     } 
     public void MainMenu () 
