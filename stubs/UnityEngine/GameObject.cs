@@ -8,14 +8,12 @@ namespace UnityEngine
     {
         readonly List<Component> components = new List<Component>();
 
-        public string name;
         public string tag = "Untagged";
         public bool activeSelf { get; private set; } = true;
         public Transform transform { get; }
 
         public GameObject(string name)
         {
-            this.name = name;
             transform = AddComponent<Transform>();
         }
 
