@@ -136,8 +136,7 @@ public class DrivingLevelComplete : MonoBehaviour
             }
 
         }
-        // Pausing slows time to 0.1 instead of stopping it.
-        Time.timeScale = 0.1f;
+        Time.timeScale = 0;
         PausePanel.SetActive (true);
 
     }
@@ -152,4 +151,8 @@ public class DrivingLevelComplete : MonoBehaviour
 
 
 
+    void OnDestroy ()
+    {
+        interstitial.Destroy ();
+    }
 }

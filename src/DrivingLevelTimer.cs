@@ -98,4 +98,8 @@ public class DrivingLevelTimer : MonoBehaviour
 		}
 
 	}
+
+	void OnDestroy () {
+		interstitial.Destroy();
+	}
 }

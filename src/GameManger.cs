@@ -41,8 +41,7 @@ public class GameManger : MonoBehaviour {
             }
 
         }
-        // Pausing scales time to 0.1, so the scene keeps moving slowly.
-        Time.timeScale = 0.1f;
+        Time.timeScale = 0;
         GameCanvas.SetActive (false);
         PauseCanvas.SetActive (true);
      
@@ -89,4 +88,8 @@ public class GameManger : MonoBehaviour {
     }
 
 
+    void OnDestroy ()
+    {
+        interstitial.Destroy ();
+    }
 } 

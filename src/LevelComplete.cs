@@ -88,9 +88,6 @@ public class LevelComplete : MonoBehaviour
             } else if (Application.loadedLevelName == "Level19") {
                 PlayerPrefs.SetInt ("Level19", 1); 
             }
-            // Cleared inside this same block, so the win handling runs once per frame in which it
-            // was set.
-            missionComplete = false;
         } 
     } 
     public void OnLevelComplete()
@@ -107,11 +104,13 @@ public class LevelComplete : MonoBehaviour
         int i = SceneManager.GetActiveScene ().buildIndex; 
         SceneManager.LoadScene (i + 1); 
         Time.timeScale = 1;
+        missionComplete = false;
     } 
     public void MainMenu () 
     { 
         // MainMenu leaves the static counters unchanged, and timeScale stays at its current value.
         SceneManager.LoadScene ("MainMenu"); 
+        missionComplete = false;
     } 
     public void Restart () 
     { 
@@ -119,5 +118,10 @@ public class LevelComplete : MonoBehaviour
         SceneManager.LoadScene (i); 
         Time.timeScale = 1;
         ColourButton.AndaScore = 0;
+        missionComplete = false;
+    }
+    void OnDestroy ()
+    {
+        interstitial.Destroy ();
     }
 }

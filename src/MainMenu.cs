@@ -65,4 +65,8 @@ public class MainMenu : MonoBehaviour {
 		
 		}
 	}/*sound mute and unmute*/
+
+	void OnDestroy () {
+		interstitial.Destroy();
+	}
 }

@@ -134,4 +134,8 @@ public class TimerScript : MonoBehaviour
 		} 
 
 	}
+
+	void OnDestroy () {
+		interstitial.Destroy();
+	}
 }

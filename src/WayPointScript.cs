@@ -11,9 +11,11 @@ public class WayPointScript : MonoBehaviour {
 	public int index;
 	public float runSpeed;
 	public float idleTime;
+	private float fullIdleTime;
 
 	// Use this for initialization
 	void Start () {
+		fullIdleTime = idleTime;
 	}
 	
 	// Update is called once per frame
@@ -32,13 +34,12 @@ public class WayPointScript : MonoBehaviour {
 		}
 		if (distance <= 1) {
 
-			// idleTime is not restored anywhere, so once it reaches zero the later waypoints
-			// advance without a pause.
 			idleTime-=Time.deltaTime;
 
 			if(idleTime<=0)
 			{
 				index++;
+				idleTime = fullIdleTime;
 				Debug.Log("RunSpeed"+ runSpeed );
 				/*some calculation to see values*/
 				if (index > WayPoints.Length - 1) {

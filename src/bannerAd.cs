@@ -3,11 +3,12 @@ using GoogleMobileAds.Api;
 
 public class bannerAd : MonoBehaviour {
 
+	BannerView bannerView;
+
 	// Use this for initialization
 	void Start () {
 
 		/*code to load banner ad from google*/
-		BannerView bannerView;
 			#if UNITY_IOS
 			bannerView = new BannerView("YOUR_ADMOB_BANNER_ID_IOS", AdSize.Banner, AdPosition.TopLeft);
 			#else
@@ -22,5 +23,9 @@ public class bannerAd : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
+	}
+
+	void OnDestroy () {
+		bannerView.Destroy();
 	}
 }

@@ -35,4 +35,8 @@ public class callingBoost : MonoBehaviour {
 		}
 		
 	}
+
+	void OnDestroy () {
+		interstitial.Destroy();
+	}
 }

@@ -76,13 +76,18 @@ public class DrivingLevelTests : GameTest
     }
 
     [Fact]
-    public void PauseShowsThePausePanelAndContinueHidesIt()
+    public void PauseStopsTheTimerUntilContinue()
     {
+        SceneManager.LoadScene("Level02");
         DrivingLevelComplete goal = StartGoal();
+        DrivingLevelTimer timer = StartTimer();
+        Time.unscaledDeltaTime = 1;
 
         goal.OnPause();
+        Frames(100, timer);
+        Assert.Equal("60", timer.timerText.text);
+        Assert.False(timer.GameoverPanel.activeSelf);
         Assert.True(goal.PausePanel.activeSelf);
-        Assert.Equal(0.1f, Time.timeScale);
         Assert.Equal(1, Count("ad shown"));
 
         goal.Continue();

@@ -46,16 +46,19 @@ public class EggLevelTests : GameTest
     }
 
     [Fact]
-    public void TimerDoesNotEndACompletedLevel()
+    public void TimerDoesNotEndALevelWonBeforeItRanOut()
     {
         TimerScript timer = StartTimer("Level01");
+        LevelComplete complete = StartLevelComplete();
         Time.unscaledDeltaTime = 1;
-        LevelComplete.missionComplete = true;
 
-        Frames(50, timer);
+        complete.OnLevelComplete();
+        Frames(500, timer, complete);
 
+        Assert.StartsWith("-", timer.timerText.text);
         Assert.False(timer.GameoverPanel.activeSelf);
-        Assert.Equal(0, Count("ad shown"));
+        Assert.True(complete.TurnOn.activeSelf);
+        Assert.Equal(1, Count("ad shown"));
     }
 
     LevelComplete StartLevelComplete()
@@ -96,29 +99,39 @@ public class EggLevelTests : GameTest
         LevelComplete complete = StartLevelComplete();
         Time.timeScale = 0.1f;
 
+        LevelComplete.missionComplete = true;
         complete.Next();
         Assert.Equal("Level02", Scene);
         Assert.Equal(1, Time.timeScale);
+        Assert.False(LevelComplete.missionComplete);
 
         ColourButton.AndaScore = 2;
+        LevelComplete.missionComplete = true;
         complete.Restart();
         Assert.Equal("Level02", Scene);
         Assert.Equal(0, ColourButton.AndaScore);
+        Assert.False(LevelComplete.missionComplete);
 
+        LevelComplete.missionComplete = true;
         complete.MainMenu();
         Assert.Equal("MainMenu", Scene);
+        Assert.False(LevelComplete.missionComplete);
     }
 
     [Fact]
-    public void PauseShowsThePauseCanvasAndContinueUndoesIt()
+    public void PauseStopsTheTimerUntilContinue()
     {
+        TimerScript timer = StartTimer("Level01");
         GameManger manager = Add<GameManger>();
         Start(manager);
+        Time.unscaledDeltaTime = 1;
 
         manager.OnPause();
+        Frames(100, timer);
+        Assert.Equal("45", timer.timerText.text);
+        Assert.False(timer.GameoverPanel.activeSelf);
         Assert.False(manager.GameCanvas.activeSelf);
         Assert.True(manager.PauseCanvas.activeSelf);
-        Assert.Equal(0.1f, Time.timeScale);
         Assert.Equal(1, Count("ad shown"));
 
         manager.Continue();
@@ -159,6 +172,7 @@ public class EggLevelTests : GameTest
         patrol.WayPoints[0].position = new Vector3(10, 0, 0);
         patrol.runSpeed = 5;
         patrol.idleTime = 1;
+        Start(patrol);
         Time.unscaledDeltaTime = 0.1f;
 
         Frames(10, patrol);
@@ -172,10 +186,13 @@ public class EggLevelTests : GameTest
         Assert.Equal(1, patrol.index);
         Assert.True(patrol.transform.position.x < 9);
 
-        for (int frame = 0; frame < 30 && patrol.index == 1; frame++)
+        for (int frame = 0; frame < 30 && patrol.transform.position.x > 1.01f; frame++)
             Frames(1, patrol);
+        Frames(5, patrol);
+        Assert.Equal(1, patrol.index);
+
+        Frames(6, patrol);
         Assert.Equal(0, patrol.index);
-        Assert.True(patrol.transform.position.x <= 1);
     }
 
     [Fact]

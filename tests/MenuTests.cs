@@ -74,11 +74,14 @@ public class MenuTests : GameTest
     }
 
     [Fact]
-    public void BannerIsRequestedAtTopLeft()
+    public void BannerIsShownAtTopLeftUntilItsSceneIsUnloaded()
     {
-        Start(Add<bannerAd>());
-
+        bannerAd banner = Add<bannerAd>();
+        Start(banner);
         Assert.Equal(1, Count("AdMob: banner shown at TopLeft"));
+
+        banner.gameObject.SendMessage("OnDestroy");
+        Assert.Equal(1, Count("AdMob: banner removed"));
     }
 
     [Fact]

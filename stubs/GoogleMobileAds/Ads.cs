@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads (AdMob) SDK: an ad loads at once, showing one writes a line, and an interstitial is used up when shown.
+// Stand-in for the Google Mobile Ads (AdMob) SDK: an ad loads at once, showing one or removing a banner writes a line, and an interstitial is used up when shown or destroyed.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -31,6 +31,8 @@ namespace GoogleMobileAds.Api
             Console.WriteLine("AdMob: interstitial shown");
             loaded = false;
         }
+
+        public void Destroy() => loaded = false;
     }
 
     public class BannerView
@@ -40,6 +42,8 @@ namespace GoogleMobileAds.Api
         public BannerView(string adUnitId, AdSize adSize, AdPosition position) => this.position = position;
 
         public void LoadAd(AdRequest request) => Console.WriteLine("AdMob: banner shown at " + position);
+
+        public void Destroy() => Console.WriteLine("AdMob: banner removed");
     }
 
     public class AdFailedToLoadEventArgs : EventArgs { }
