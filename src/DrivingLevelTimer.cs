@@ -78,7 +78,7 @@ public class DrivingLevelTimer : MonoBehaviour
 		startTime -= Time.deltaTime;
 		// FloorToInt turns 4.7 s into "4" and -0.3 s into "-1", since the count keeps dropping
 		// below zero.
-		timerText.text = string.Empty + Mathf.FloorToInt (startTime).ToString ();
+		timerText.text = Mathf.FloorToInt (startTime).ToString ();
 
 		// Once time runs out, this branch runs every frame: the panel is set active again and the
 		// log repeats.

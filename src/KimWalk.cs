@@ -32,7 +32,7 @@ public class KimWalk : MonoBehaviour
 
 		if (col.transform.tag == "TargetCube") {
 			// Switching off the Animator leaves the character frozen in its current pose.
-			Kim.GetComponent<Animator> ().enabled = false;
+			Kim.enabled = false;
 		}
 	}
 }

@@ -90,11 +90,11 @@ public class TimerScript : MonoBehaviour
 	/// </summary>
 	void Update ()
 	{
-		ScoreText.text = "" + Mathf.FloorToInt(ColourButton.AndaScore).ToString();
+		ScoreText.text = ColourButton.AndaScore.ToString();
 		/*Reference to catch count*/
 		startTime -= Time.deltaTime;
 		/*reduce time*/ 
-		timerText.text = "" + Mathf.FloorToInt(startTime).ToString();
+		timerText.text = Mathf.FloorToInt(startTime).ToString();
 		/*convert to time text*/
 		if (startTime <= 0 && !LevelComplete.missionComplete)
 			/*condition for gameover*/
