@@ -14,7 +14,7 @@ public class DrivingLevelTimer : MonoBehaviour
 	/// <summary>
 	/// 150 s applies only when the scene name matches none of the checks below.
 	/// </summary>
-	private float startTime = 150;
+	private float timeLeft = 150;
 	void Start ()
 	{
         adbool = true;
@@ -27,62 +27,62 @@ public class DrivingLevelTimer : MonoBehaviour
 
 		if(Application.loadedLevelName == "Level02")
 		{
-			startTime = 60;
+			timeLeft = 60;
 		}
 
 		if(Application.loadedLevelName == "Level04")
 		{
-			startTime = 75;
+			timeLeft = 75;
 		}
 
 		if(Application.loadedLevelName == "Level06")
 		{
-			startTime = 75;
+			timeLeft = 75;
 		}
 		if(Application.loadedLevelName == "Level08")
 		{
-			startTime = 80;
+			timeLeft = 80;
 		}
 
 		if(Application.loadedLevelName == "Level10")
 		{
-			startTime = 80;
+			timeLeft = 80;
 		}
 
 		if(Application.loadedLevelName == "Level12")
 		{
-			startTime = 110;
+			timeLeft = 110;
 		}
 		if(Application.loadedLevelName == "Level14")
 		{
-			startTime = 115;
+			timeLeft = 115;
 		}
 		if(Application.loadedLevelName == "Level16")
 		{
-			startTime = 85;
+			timeLeft = 85;
 		}
 
 		if(Application.loadedLevelName == "Level18")
 		{
-			startTime = 125;
+			timeLeft = 125;
 		}
 
 		if(Application.loadedLevelName == "Level20")
 		{
-			startTime = 115;
+			timeLeft = 115;
 		}
 	}
 
 	void Update ()
 	{
-		startTime -= Time.deltaTime;
+		timeLeft -= Time.deltaTime;
 		// FloorToInt turns 4.7 s into "4" and -0.3 s into "-1", since the count keeps dropping
 		// below zero.
-		timerText.text = Mathf.FloorToInt (startTime).ToString ();
+		timerText.text = Mathf.FloorToInt (timeLeft).ToString ();
 
 		// Once time runs out, this branch runs every frame: the panel is set active again and the
 		// log repeats.
-		if (startTime <= 0 && !DrivingLevelComplete.missionComplete) {
+		if (timeLeft <= 0 && !DrivingLevelComplete.missionComplete) {
 			if (adbool) {
 
 				if (Advertisement.IsReady ()) {

@@ -24,7 +24,7 @@ public class TimerScript : MonoBehaviour
 	/// <summary>
 	/// 150 seconds is used for any scene whose name is not matched in Start.
 	/// </summary>
-	private float startTime = 150f;
+	private float timeLeft = 150f;
 	
 	public Text timerText;/*timer calling*/
 	public GameObject GameoverPanel;
@@ -43,60 +43,60 @@ public class TimerScript : MonoBehaviour
 
 		// Scene names must match exactly; any other name keeps the 150 second default.
 		if (Application.loadedLevelName == "Level01") {
-			startTime = 45;
+			timeLeft = 45;
 			}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level03") {
-			startTime = 60;
+			timeLeft = 60;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level05") {
-			startTime = 65;
+			timeLeft = 65;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level07") {
-			startTime = 75;
+			timeLeft = 75;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level09") {
-			startTime = 70;
+			timeLeft = 70;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level11") {
-			startTime = 75;
+			timeLeft = 75;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level13") {
-			startTime = 85;
+			timeLeft = 85;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level15") {
-			startTime = 90;
+			timeLeft = 90;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level17") {
-			startTime = 105;
+			timeLeft = 105;
 		}/*can set random if needed*/
 
 		if (Application.loadedLevelName == "Level19") {
-			startTime = 95;
+			timeLeft = 95;
 		}/*can set random if needed*/
 
 	}
 	
 	/// <summary>
-	/// This runs every frame, even after game over, so startTime keeps falling below zero.
+	/// This runs every frame, even after game over, so timeLeft keeps falling below zero.
 	/// FloorToInt shows 12.7 as 12 and -0.3 as -1.
 	/// </summary>
 	void Update ()
 	{
 		ScoreText.text = ColourButton.AndaScore.ToString();
 		/*Reference to catch count*/
-		startTime -= Time.deltaTime;
+		timeLeft -= Time.deltaTime;
 		/*reduce time*/ 
-		timerText.text = Mathf.FloorToInt(startTime).ToString();
+		timerText.text = Mathf.FloorToInt(timeLeft).ToString();
 		/*convert to time text*/
-		if (startTime <= 0 && !LevelComplete.missionComplete)
+		if (timeLeft <= 0 && !LevelComplete.missionComplete)
 			/*condition for gameover*/
 		{
 			// This is reached only while LevelComplete.missionComplete is false. It then repeats
