@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's game objects and components: holds the components and calls their methods by name, as the engine calls Start, Update and OnTriggerEnter.
+// Stand-in for the Unity engine's game objects and components: holds the components and calls their methods by name, as the engine calls Start, Update, OnTriggerEnter and OnDestroy.
 using System.Collections.Generic;
 using System.Reflection;
 
